@@ -1,0 +1,332 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Speech.Synthesis;
+using System.Speech.Recognition;
+using Microsoft.Kinect;
+using System.IO;
+using System.Speech.AudioFormat;
+using mainapi;
+
+namespace kinectVoice
+{
+	public partial class kinecttestchar : Form
+	{
+		SpeechSynthesizer ss = new SpeechSynthesizer();
+		PromptBuilder pb = new PromptBuilder();
+		
+		SpeechRecognitionEngine sre = new SpeechRecognitionEngine();
+		Choices clist = new Choices();
+		KinectAudioSource kinectaudiosource;
+		
+		recongchar rc=new recongchar();
+		kinectsetting ku=new kinectsetting();
+		
+		String[] yy=new string[]{};
+		List<string> gc=new List<string>();
+		
+		const System.Speech.AudioFormat.EncodingFormat AudioFormat = System.Speech.AudioFormat.EncodingFormat.Pcm;
+		const int AudioSamplesPerSecond = 16000;
+		const int AudioBitsPerSample = 16;
+		const int AudioChannels = 1;
+		const int AudioAverageBytesPerSecond = 32000;
+		const int AudioBlockAlign = 2;
+		
+		int gp=0;
+		int ik=0;
+		int jm=0;
+		
+		
+		CtrlChar cy=new CtrlChar();
+		int sv=0;
+		
+		
+		public kinecttestchar()
+		{
+			//
+			// The InitializeComponent() call is required for Windows Forms designer support.
+			//
+			InitializeComponent();
+			btnabort.MouseHover += new EventHandler(btnabort_MouseHover);
+		}
+		void btnabort_MouseHover(object sender,EventArgs e)
+		{
+			String[] gg=new String[]{lblone.Text,lbltwo.Text,lblthree.Text,lblfour.Text,lblfive.Text};
+			rc.writetxt(gg);
+			
+			KinectSensor kinect  = KinectSensor.KinectSensors[0];
+			kinect.Stop();
+				
+			gc.Clear();
+			
+			this.Opacity=0;
+			this.ShowInTaskbar=false;
+			
+			
+			kinectfivecharacter kf=new kinectfivecharacter();
+			kf.Show();
+		}
+		private KinectAudioSource AudioSourceSetup()
+		{
+			KinectAudioSource audioSource = kinectaudiosource;
+			audioSource.NoiseSuppression = true;
+			audioSource.AutomaticGainControlEnabled = true;
+			audioSource.BeamAngleMode = BeamAngleMode.Adaptive;
+
+			return audioSource;
+		}
+		
+		void audioSource_BeamAngleChanged(object sender, BeamAngleChangedEventArgs e)
+		{
+			int ck=0;
+		
+			string s = "偵測到Beam Angle :" + e.Angle.ToString();
+
+			if ((e.Angle >= -30) && (e.Angle <=30))
+			{
+				ck=1;
+			}
+		}
+		void audioSource_SoundSourceAngleChanged(object sender, SoundSourceAngleChangedEventArgs e)
+		{
+			int c1=0;
+			int c2=0;
+			int totalc=0;
+			
+			int soundangleupper=ku.soundangleupper();
+			int soundanglelower=ku.soundanglelower();
+			double soundangleconfi=ku.soundangleconfidental();
+		
+			lblguess.Text="voice scanning....";
+			if ((e.Angle >= soundanglelower) && (e.Angle <= soundangleupper))
+			{
+				c1=1;
+			}
+			if (e.ConfidenceLevel > soundangleconfi)
+			{
+				c2=1;
+			}
+			
+			totalc=c1+c2;
+			if (totalc==2)
+			{
+				gp=1;
+				lblguess.Text="voice recognizing.....";
+				
+			}
+		
+		}
+		
+		
+		void kinecttestchar_Load(object sender, EventArgs e)
+		{
+			btnabort.Enabled=false;
+			lblone.Text="";
+			lbltwo.Text="";
+			lblthree.Text="";
+			lblfour.Text="";
+			lblfive.Text="";
+			lblguess.Text="";
+			
+			try{
+										
+					if (KinectSensor.KinectSensors.Count == 0){
+						return;
+					}
+						
+
+					KinectSensor kinect  = KinectSensor.KinectSensors[0];
+					kinect.Start();
+					kinectaudiosource = kinect.AudioSource;
+
+					KinectAudioSource audioSource = AudioSourceSetup();
+				
+			audioSource.BeamAngleChanged += audioSource_BeamAngleChanged;
+			audioSource.SoundSourceAngleChanged += audioSource_SoundSourceAngleChanged;
+			
+
+			
+			Stream stream = audioSource.Start();
+				
+					yy=ku.getenglish();
+					clist.Add(yy);
+
+			txtbox.Text=cy.getchar(txtbox.Text,0);
+
+			Grammar kk = new Grammar(new GrammarBuilder(clist));
+			 try{
+				sre.RequestRecognizerUpdate();
+				sre.LoadGrammar(kk);
+				sre.SpeechRecognized += new EventHandler<SpeechRecognizedEventArgs>(sre_SpeechRecognized);
+				sre.SetInputToAudioStream(stream,new System.Speech.AudioFormat.SpeechAudioFormatInfo(System.Speech.AudioFormat.EncodingFormat.Pcm, AudioSamplesPerSecond, AudioBitsPerSample, AudioChannels, AudioAverageBytesPerSecond, AudioBlockAlign, null));
+				sre.RecognizeAsync(RecognizeMode.Multiple);
+
+			}catch(Exception){
+			}
+			}catch(Exception){
+			}
+							
+			
+		}
+		
+    String dupword(String ss){
+			String le=cy.getchar(ss,0);
+			
+			String se="";
+			String ne="";
+			if (gc.Contains(le)==true){
+			se=cy.getchar(le,0);
+
+			ne=se;
+
+				if ((sv==1)){
+
+				if (se.Equals(lbltwo.Text)){
+				
+				se=cy.getchar(se,0);
+				
+				if (se.Equals(lblthree.Text)){
+				se=cy.getchar(se,0);
+				
+				if (se.Equals(lblfour.Text)){
+				se=cy.getchar(se,0);
+
+				}
+				
+				}
+				
+				}
+				
+				ne=se;
+
+				}else if ((sv==2)){
+
+				if (se.Equals(lblthree.Text)){
+				
+				se=cy.getchar(se,0);
+				
+				if (se.Equals(lblfour.Text)){
+				se=cy.getchar(se,0);
+
+				}
+				
+				}
+				
+				ne=se;
+				}else if ((sv==3)){
+
+				if (se.Equals(lblfour.Text)){
+				
+				se=cy.getchar(se,0);
+				
+				}
+				
+				ne=se;
+				}
+			
+			}else{
+			
+			ne=cy.getchar(ss,0);
+			
+			}
+			
+			return ne;
+			
+		}
+		void sre_SpeechRecognized(object sender, SpeechRecognizedEventArgs e)
+			{
+			
+			String g=txtbox.Text;
+			
+			if (g.Equals(e.Result.Text.ToString())){
+			
+				lblguess.Text="OK..";
+				try{
+				ik=int.Parse(lbltime.Text);
+				ik=ik+1;
+				lbltime.Text=ik.ToString();
+				}catch(Exception){
+				}
+				
+				
+				if (ik>=5){
+				
+				lblfail.Text="0";
+				lbltime.Text="0";
+				this.gc.Add(g);
+				
+				txtbox.Text=dupword(g);
+				
+								
+				sv=sv+1;
+				if (sv==1){
+				
+				lblone.Text=g;
+				
+		
+		btnabort.Enabled=true;
+				}else if (sv==2){
+				lbltwo.Text=g;
+				}else if (sv==3){
+				lblthree.Text=g;
+				}else if (sv==4){
+				lblfour.Text=g;
+				}else if (sv==5){
+				lblfive.Text=g;
+				
+				String[] gg=new String[]{lblone.Text,lbltwo.Text,lblthree.Text,lblfour.Text,lblfive.Text};
+				rc.writetxt(gg);
+				
+				gc.Clear();
+
+				KinectSensor kinect  = KinectSensor.KinectSensors[0];
+				kinect.Stop();
+			
+				this.Opacity=0;
+				this.ShowInTaskbar=false;
+				
+				
+				kinectfivecharacter kf=new kinectfivecharacter();
+				kf.Show();
+				
+				}
+				
+				}
+				
+			}else{
+			
+			lblguess.Text="NOT OK..";
+			
+			
+			try{
+				jm=int.Parse(lblfail.Text);
+				jm=jm+1;
+				lblfail.Text=jm.ToString();
+				}catch(Exception){
+				}
+			
+			if (jm>=5){
+			
+			
+				lblfail.Text="0";
+				lbltime.Text="0";
+				
+				txtbox.Text=dupword(g);
+			
+			}
+			
+			
+			}
+			
+			}
+			
+		void ApplicationClosing(object sender, FormClosingEventArgs e)
+		{
+   		System.Environment.Exit(System.Environment.ExitCode);
+
+		this.Close(); 
+		}
+	
+
+	}
+}
