@@ -63,7 +63,7 @@ namespace kinectVoice
 			this.ShowInTaskbar=false;
 			
 			
-			kinectfivecharacter kf=new kinectfivecharacter();
+			kinect kf=new kinect();
 			kf.Show();
 		}
 		private KinectAudioSource AudioSourceSetup()
@@ -286,7 +286,7 @@ namespace kinectVoice
 				this.ShowInTaskbar=false;
 				
 				
-				kinectfivecharacter kf=new kinectfivecharacter();
+				kinect kf=new kinect();
 				kf.Show();
 				
 				}

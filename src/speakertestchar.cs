@@ -1,0 +1,243 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Speech.Synthesis;
+using System.Speech.Recognition;
+using mainapi;
+
+namespace kinectVoice
+{
+	public partial class speakertestchar : Form
+	{
+		SpeechSynthesizer ss = new SpeechSynthesizer();
+		PromptBuilder pb = new PromptBuilder();
+		
+		SpeechRecognitionEngine sre = new SpeechRecognitionEngine();
+		Choices clist = new Choices();
+		
+		recongchar rc=new recongchar();
+		kinectsetting ku=new kinectsetting();
+		
+		String[] yy=new string[]{};
+		List<string> gc=new List<string>();
+		
+		int ik=0;
+		int jm=0;
+		
+		
+		CtrlChar cy=new CtrlChar();
+		int sv=0;
+		
+		
+		public speakertestchar()
+		{
+			InitializeComponent();
+			btnabort.MouseHover += new EventHandler(btnabort_MouseHover);
+		}
+		void btnabort_MouseHover(object sender,EventArgs e)
+		{
+			String[] gg=new String[]{lblone.Text,lbltwo.Text,lblthree.Text,lblfour.Text,lblfive.Text};
+			rc.writetxt(gg);
+			
+			sre.RecognizeAsyncStop();
+				
+			gc.Clear();
+			
+			this.Opacity=0;
+			this.ShowInTaskbar=false;
+			
+			
+			speaker sk=new speaker();
+			sk.Show();
+		}
+		
+		
+		void speakertestchar_Load(object sender, EventArgs e)
+		{
+			btnabort.Enabled=false;
+			lblone.Text="";
+			lbltwo.Text="";
+			lblthree.Text="";
+			lblfour.Text="";
+			lblfive.Text="";
+			lblguess.Text="";
+			
+			yy=ku.getenglish();
+			clist.Add(yy);
+
+			txtbox.Text=cy.getchar(txtbox.Text,0);
+
+			Grammar kk = new Grammar(new GrammarBuilder(clist));
+			 try{
+				sre.RequestRecognizerUpdate();
+				sre.LoadGrammar(kk);
+				sre.SpeechRecognized += new EventHandler<SpeechRecognizedEventArgs>(sre_SpeechRecognized);
+				sre.SetInputToDefaultAudioDevice();
+				sre.RecognizeAsync(RecognizeMode.Multiple);
+
+			}catch(Exception){
+			}
+							
+			
+		}
+		
+    String dupword(String ss){
+			String le=cy.getchar(ss,0);
+			
+			String se="";
+			String ne="";
+			if (gc.Contains(le)==true){
+			se=cy.getchar(le,0);
+
+			ne=se;
+
+				if ((sv==1)){
+
+				if (se.Equals(lbltwo.Text)){
+				
+				se=cy.getchar(se,0);
+				
+				if (se.Equals(lblthree.Text)){
+				se=cy.getchar(se,0);
+				
+				if (se.Equals(lblfour.Text)){
+				se=cy.getchar(se,0);
+
+				}
+				
+				}
+				
+				}
+				
+				ne=se;
+
+				}else if ((sv==2)){
+
+				if (se.Equals(lblthree.Text)){
+				
+				se=cy.getchar(se,0);
+				
+				if (se.Equals(lblfour.Text)){
+				se=cy.getchar(se,0);
+
+				}
+				
+				}
+				
+				ne=se;
+				}else if ((sv==3)){
+
+				if (se.Equals(lblfour.Text)){
+				
+				se=cy.getchar(se,0);
+				
+				}
+				
+				ne=se;
+				}
+			
+			}else{
+			
+			ne=cy.getchar(ss,0);
+			
+			}
+			
+			return ne;
+			
+		}
+		void sre_SpeechRecognized(object sender, SpeechRecognizedEventArgs e)
+			{
+			
+			String g=txtbox.Text;
+			
+			if (g.Equals(e.Result.Text.ToString())){
+			
+				lblguess.Text="OK..";
+				try{
+				ik=int.Parse(lbltime.Text);
+				ik=ik+1;
+				lbltime.Text=ik.ToString();
+				}catch(Exception){
+				}
+				
+				
+				if (ik>=5){
+				
+				lblfail.Text="0";
+				lbltime.Text="0";
+				this.gc.Add(g);
+				
+				txtbox.Text=dupword(g);
+				
+								
+				sv=sv+1;
+				if (sv==1){
+				
+				lblone.Text=g;
+				
+		
+		btnabort.Enabled=true;
+				}else if (sv==2){
+				lbltwo.Text=g;
+				}else if (sv==3){
+				lblthree.Text=g;
+				}else if (sv==4){
+				lblfour.Text=g;
+				}else if (sv==5){
+				lblfive.Text=g;
+				
+				String[] gg=new String[]{lblone.Text,lbltwo.Text,lblthree.Text,lblfour.Text,lblfive.Text};
+				rc.writetxt(gg);
+				
+				gc.Clear();
+
+				sre.RecognizeAsyncStop();
+			
+				this.Opacity=0;
+				this.ShowInTaskbar=false;
+				
+				
+				speaker sk=new speaker();
+				sk.Show();
+				
+				}
+				
+				}
+				
+			}else{
+			
+			lblguess.Text="NOT OK..";
+			
+			
+			try{
+				jm=int.Parse(lblfail.Text);
+				jm=jm+1;
+				lblfail.Text=jm.ToString();
+				}catch(Exception){
+				}
+			
+			if (jm>=5){
+			
+			
+				lblfail.Text="0";
+				lbltime.Text="0";
+				
+				txtbox.Text=dupword(g);
+			
+			}
+			
+			
+			}
+			
+			}
+			
+		void ApplicationClosing(object sender, FormClosingEventArgs e)
+		{
+   		System.Environment.Exit(System.Environment.ExitCode);
+
+		this.Close(); 
+		}
+	
+
+	}
+}

@@ -1,0 +1,103 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace kinectVoice.Tests
+{
+    // Runs the program's forms as it does, on this thread, with the stand-ins fed through temporary files.
+    public abstract class UiTest : IDisposable
+    {
+        protected readonly string Microphone = Path.GetTempFileName();
+        protected readonly string Kinect = Path.GetTempFileName();
+        protected readonly string Mouse = Path.GetTempFileName();
+        protected static readonly string CharFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "char.txt");
+        protected static readonly string VcFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "vc.txt");
+        const string Key = @"Software\kinectVoice";
+
+        protected UiTest()
+        {
+            Environment.SetEnvironmentVariable("MICROPHONE_FILE", Microphone);
+            Environment.SetEnvironmentVariable("KINECT_FILE", Kinect);
+            Environment.SetEnvironmentVariable("MOUSE_FILE", Mouse);
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Dispose();
+            Registry.CurrentUser.DeleteSubKeyTree(Key, false);
+            foreach (string file in new[] { Microphone, Kinect, Mouse, CharFile, VcFile })
+                File.Delete(file);
+        }
+
+        protected static T Show<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        protected static void Hover(Form form, string button)
+        {
+            typeof(Control).GetMethod("OnMouseHover", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Field<Control>(form, button), new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        protected static T Field<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        protected static string Text(Form form, string control)
+        {
+            return Field<Control>(form, control).Text;
+        }
+
+        // Says a line into a stand-in device's file and lets the forms handle what it heard.
+        protected static void Say(string device, params string[] lines)
+        {
+            foreach (string line in lines)
+            {
+                File.AppendAllText(device, line + "\n");
+                Pump(300);
+            }
+        }
+
+        protected static void Pump(int milliseconds)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < milliseconds)
+            {
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
+        }
+
+        protected string[] MouseEvents()
+        {
+            return File.ReadAllLines(Mouse);
+        }
+
+        protected static string Registered(string name)
+        {
+            using (RegistryKey k = Registry.CurrentUser.OpenSubKey(Key))
+                return k == null ? null : (string)k.GetValue(name);
+        }
+
+        protected static void Register(string name, string value)
+        {
+            using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Key))
+                k.SetValue(name, value);
+        }
+    }
+}
