@@ -253,6 +253,7 @@ namespace kinectVoice
             this.slinklbl.TabIndex = 43;
             this.slinklbl.TabStop = true;
             this.slinklbl.Text = "Developed by Jordan Blake";
+            this.slinklbl.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.slinklbl_LinkClicked);
             // 
             // kinect
             // 

@@ -367,16 +367,24 @@ namespace kinectVoice
                 }
                 if (a.Equals(acb[1]))
                 {
+                    SendKeys.Send("{PGDN}");
+                }
+                if (a.Equals(acb[2]))
+                {
+                    SendKeys.Send("{PGUP}");
+                }
+                if (a.Equals(acb[3]))
+                {
 
                     mu.rightMouseClick(x, y);
                     Cursor.Hide();
                     Cursor.Show();
                 }
-                if (a.Equals(acb[2]))
+                if (a.Equals(acb[4]))
                 {
                     mu.DoubleleftMouseClick(x, y);
                 }
-                if (a.Equals(acb[3]))
+                if (a.Equals(acb[5]))
                 {
                     if (gy == 0)
                     {

@@ -934,6 +934,7 @@ namespace kinectVoice
             this.slinklbl.TabIndex = 44;
             this.slinklbl.TabStop = true;
             this.slinklbl.Text = "Developed by GARVETIX CalsaVel";
+            this.slinklbl.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.slinklbl_LinkClicked);
             // 
             // pbar
             // 
