@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -34,9 +36,15 @@ namespace kinectVoice.Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
+            Pump(200);
             Registry.CurrentUser.DeleteSubKeyTree(Key, false);
             foreach (string file in new[] { Microphone, Kinect, Mouse, CharFile, VcFile })
                 File.Delete(file);
+        }
+
+        protected static T Newest<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().Last();
         }
 
         protected static T Show<T>(T form) where T : Form
@@ -63,14 +71,17 @@ namespace kinectVoice.Tests
             return Field<Control>(form, control).Text;
         }
 
-        // Says a line into a stand-in device's file and lets the forms handle what it heard.
+        // Says lines into a stand-in device's file and lets the forms handle what it heard.
         protected static void Say(string device, params string[] lines)
         {
-            foreach (string line in lines)
-            {
-                File.AppendAllText(device, line + "\n");
-                Pump(300);
-            }
+            File.AppendAllText(device, string.Join("\n", lines) + "\n");
+            Pump(300 + 10 * lines.Length);
+        }
+
+        protected static void Trained(string[] chars, params string[] commands)
+        {
+            File.WriteAllLines(CharFile, chars);
+            File.WriteAllLines(VcFile, commands);
         }
 
         protected static void Pump(int milliseconds)
@@ -81,6 +92,36 @@ namespace kinectVoice.Tests
                 Application.DoEvents();
                 Thread.Sleep(5);
             }
+        }
+
+        [DllImport("libX11")]
+        static extern IntPtr XOpenDisplay(IntPtr name);
+        [DllImport("libX11")]
+        static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
+        [DllImport("libX11")]
+        static extern int XCloseDisplay(IntPtr display);
+
+        // Gives the form the keyboard, as a window manager would, so that SendKeys reaches it.
+        protected static List<Keys> Focus(Form form)
+        {
+            List<Keys> keys = new List<Keys>();
+            form.KeyPreview = true;
+            form.KeyDown += (s, e) => keys.Add(e.KeyCode);
+            IntPtr display = XOpenDisplay(IntPtr.Zero);
+            XSetInputFocus(display, form.Handle, 0, IntPtr.Zero);
+            XCloseDisplay(display);
+            return keys;
+        }
+
+        // What SendKeys delivers here for each of these keys (Mono maps keys by its guess of the X keyboard layout).
+        protected static Keys[] Delivered(List<Keys> keys, params string[] sent)
+        {
+            foreach (string k in sent)
+                SendKeys.Send(k);
+            Pump(100);
+            Keys[] delivered = keys.ToArray();
+            keys.Clear();
+            return delivered;
         }
 
         protected string[] MouseEvents()
