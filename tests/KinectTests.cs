@@ -20,9 +20,9 @@ namespace kinectVoice.Tests
             Keys[] pages = Delivered(keys, "{PGUP}", "{PGDN}");
             Cursor.Position = new Point(100, 120);
             Say(Kinect, "10 0.9 60 a", "10 0.9 60 b", "10 0.9 60 c", "10 0.9 60 d", "10 0.9 60 e", "10 0.9 60 d");
-            Assert.Equal(pages, keys.ToArray());
             Assert.Equal(new[] { "RIGHTDOWN RIGHTUP 100 120", "LEFTDOWN 100 120", "LEFTDOWN LEFTUP 100 120", "LEFTDOWN LEFTUP 100 120",
                 "LEFTUP 100 120" }, MouseEvents());
+            Assert.Equal(pages, keys.ToArray());
         }
 
         [Fact]

@@ -14,7 +14,7 @@ namespace kinectVoice.Tests
         [Fact]
         public void LoudCharactersPerformTheirCommandsAtThePointerQuietOnesNothing()
         {
-            Trained(Five, "mouse left click", "mouse right click", "mouse double left click", "mouse drag", "page down");
+            Trained(Five, "mouse left click", "mouse double left click", "mouse right click", "mouse drag", "page down");
             speaker form = Show(new speaker());
             List<Keys> keys = Focus(form);
             Keys[] pageDown = Delivered(keys, "{PGDN}");
@@ -22,7 +22,7 @@ namespace kinectVoice.Tests
             Say(Microphone, "29 a");
             Assert.Empty(MouseEvents());
             Say(Microphone, "30 a", "60 b", "60 c", "60 d", "60 d", "60 e");
-            Assert.Equal(new[] { "LEFTDOWN LEFTUP 100 120", "RIGHTDOWN RIGHTUP 100 120", "LEFTDOWN LEFTUP 100 120", "LEFTDOWN LEFTUP 100 120",
+            Assert.Equal(new[] { "LEFTDOWN LEFTUP 100 120", "LEFTDOWN LEFTUP 100 120", "LEFTDOWN LEFTUP 100 120", "RIGHTDOWN RIGHTUP 100 120",
                 "LEFTDOWN 100 120", "LEFTUP 100 120" }, MouseEvents());
             Assert.Equal(pageDown, keys.ToArray());
         }

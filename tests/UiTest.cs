@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -24,6 +25,16 @@ namespace kinectVoice.Tests
         protected static readonly string VcFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "vc.txt");
         const string Key = @"Software\kinectVoice";
 
+        static UiTest()
+        {
+            // Mono still hands forms that an earlier test disposed their last window messages: let those go
+            Application.ThreadException += (o, e) =>
+            {
+                if (!(e.Exception is ObjectDisposedException))
+                    ExceptionDispatchInfo.Capture(e.Exception).Throw();
+            };
+        }
+
         protected UiTest()
         {
             Environment.SetEnvironmentVariable("MICROPHONE_FILE", Microphone);
@@ -36,7 +47,6 @@ namespace kinectVoice.Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
-            Pump(200);
             Registry.CurrentUser.DeleteSubKeyTree(Key, false);
             foreach (string file in new[] { Microphone, Kinect, Mouse, CharFile, VcFile })
                 File.Delete(file);
