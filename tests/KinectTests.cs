@@ -9,8 +9,6 @@ namespace kinectVoice.Tests
 {
     public class KinectTests : UiTest
     {
-        static readonly string[] Five = { "a", "b", "c", "d", "e" };
-
         [Fact]
         public void CharactersPerformTheirCommandsInTheSystemMenusOrder()
         {

@@ -9,8 +9,6 @@ namespace kinectVoice.Tests
 {
     public class SpeakerTests : UiTest
     {
-        static readonly string[] Five = { "a", "b", "c", "d", "e" };
-
         [Fact]
         public void LoudCharactersPerformTheirCommandsAtThePointerQuietOnesNothing()
         {

@@ -23,6 +23,7 @@ namespace kinectVoice.Tests
         protected readonly string Mouse = Path.GetTempFileName();
         protected static readonly string CharFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "char.txt");
         protected static readonly string VcFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "vc.txt");
+        protected static readonly string[] Five = { "a", "b", "c", "d", "e" };
         const string Key = @"Software\kinectVoice";
 
         static UiTest()
