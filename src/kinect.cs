@@ -115,6 +115,8 @@ namespace kinectVoice
 
         private void kinect_Load(object sender, EventArgs e)
         {
+            // Mono runs Load again when ShowInTaskbar = false recreates the window; this form is already set up then
+            if (!this.ShowInTaskbar) return;
 
             try
             {

@@ -65,7 +65,7 @@ namespace kinectVoice.Tests
         {
             System.Environment.SetEnvironmentVariable("KINECT_FILE", Kinect + ".missing");
             Show(new kinect());
-            Assert.True(Newest<speaker>().Visible);
+            Assert.True(Application.OpenForms.OfType<speaker>().Single().Visible);
         }
     }
 }
