@@ -585,6 +585,9 @@ namespace kinectVoice
         }
         private void btnconf_MouseHover(object sender, EventArgs e)
         {
+            // Mono raises MouseHover again on the recreated button that the pointer still rests on once ShowInTaskbar = false hid this form
+            if (!this.ShowInTaskbar) return;
+
             gu.Clear();
             rc.DeleteTwoFile();
             lbla.Text = "";

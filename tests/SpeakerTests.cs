@@ -57,8 +57,9 @@ namespace kinectVoice.Tests
             File.WriteAllLines(CharFile, Five);
             speaker first = Show(new speaker());
             Hover(first, "btnconf");
+            Hover(first, "btnconf");
             Assert.False(File.Exists(CharFile));
-            speakertestchar form = Newest<speakertestchar>();
+            speakertestchar form = Application.OpenForms.OfType<speakertestchar>().Single();
             Assert.Equal("a", Text(form, "txtbox"));
             Say(Microphone, "60 a", "60 a", "60 a", "60 a", "60 b");
             Assert.Equal("4", Text(form, "lbltime"));
