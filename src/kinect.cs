@@ -549,6 +549,7 @@ namespace kinectVoice
 
         private void btnchoose_MouseHover(object sender, EventArgs e)
         {
+            if (ky.Count == 0) return;
             b = ky.Count - 1;
             resetui();
             if (b == a)
@@ -576,8 +577,11 @@ namespace kinectVoice
         private void btnstop_MouseHover(object sender, EventArgs e)
         {
 
-            KinectSensor kinectSensor = KinectSensor.KinectSensors[0];
-            kinectSensor.Stop();
+            if (KinectSensor.KinectSensors.Count > 0)
+            {
+                KinectSensor kinectSensor = KinectSensor.KinectSensors[0];
+                kinectSensor.Stop();
+            }
             Environment.Exit(Environment.ExitCode);
             Close();
 
@@ -608,8 +612,11 @@ namespace kinectVoice
             lbla.Text = ""; lblb.Text = ""; lblc.Text = ""; lbld.Text = ""; lble.Text = "";
             lblone.Text = ""; lbltwo.Text = ""; lblthree.Text = ""; lblfour.Text = ""; lblfive.Text = "";
 
-            KinectSensor kinectSensor = KinectSensor.KinectSensors[0];
-            kinectSensor.Stop();
+            if (KinectSensor.KinectSensors.Count > 0)
+            {
+                KinectSensor kinectSensor = KinectSensor.KinectSensors[0];
+                kinectSensor.Stop();
+            }
 
             this.Opacity = 0;
             this.ShowInTaskbar = false;

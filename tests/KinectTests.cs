@@ -51,6 +51,16 @@ namespace kinectVoice.Tests
         }
 
         [Fact]
+        public void WithNoSensorHoveringChooseThenConfigureOpensTheTrainingWindow()
+        {
+            System.Environment.SetEnvironmentVariable("KINECT_FILE", null);
+            kinect first = Show(new kinect());
+            Hover(first, "btnchoose");
+            Hover(first, "btnconf");
+            Assert.Single(Application.OpenForms.OfType<kinecttestchar>());
+        }
+
+        [Fact]
         public void AbortSavesWhatHasBeenTrained()
         {
             kinecttestchar form = Show(new kinecttestchar());
