@@ -316,7 +316,7 @@ namespace kinectVoice
                 string ux = yy[i];
 
 
-                if (ux.Equals(e.Result.Text.ToString()))
+                if (ux.Equals(e.Result.Text))
                 {
                     txtbox.Text = ux;
                     if (txtbox.Text.Equals(lblone.Text))

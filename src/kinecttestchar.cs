@@ -238,7 +238,7 @@ namespace kinectVoice
 			
 			String g=txtbox.Text;
 			
-			if (g.Equals(e.Result.Text.ToString())){
+			if (g.Equals(e.Result.Text)){
 			
 				lblguess.Text="OK..";
 				try{

@@ -73,7 +73,7 @@ namespace kinectVoice
                 lblfour.Text = yy[3];
                 lblfive.Text = yy[4];
             }
-            catch (Exception ie)
+            catch (Exception)
             {   }
             try
             {
@@ -84,7 +84,7 @@ namespace kinectVoice
                 lble.Text = py[4];
 
             }
-            catch (Exception iy) { }
+            catch (Exception) { }
             pbar.Maximum = 70;
             if (yy.Length == py.Length)
             {
@@ -110,7 +110,7 @@ namespace kinectVoice
             }
             catch (Exception iy)
             {
-                MessageBox.Show(iy.Message.ToString());
+                MessageBox.Show(iy.Message);
             }
         }
 
@@ -199,7 +199,7 @@ namespace kinectVoice
                         lblc.Text = sd[2];
                         lbld.Text = sd[3];
                     }
-                    catch (Exception op) { }
+                    catch (Exception) { }
                     gj = 3;
                 }
                 else if (st > 0)
@@ -214,7 +214,7 @@ namespace kinectVoice
                         lblb.Text = sd[1];
                         lblc.Text = sd[2];
                     }
-                    catch (Exception op) { }
+                    catch (Exception) { }
                     gj = 2;
                 }
                 else if (tt == 0)
@@ -228,7 +228,7 @@ namespace kinectVoice
                         lbld.Text = gu[3];
                         lble.Text = gu[4];
                     }
-                    catch (Exception oi) { }
+                    catch (Exception) { }
                     btncr.Enabled = true;
                     btnchoose.Enabled = true;
                     btnset.Enabled = true;
@@ -247,13 +247,13 @@ namespace kinectVoice
                         lblc.Text = sd[2];
                         lbld.Text = sd[3];
                     }
-                    catch (Exception op) { }
+                    catch (Exception) { }
                     gj = 1;
                 }
                 for (int g = 0; g < yy.Length; g++)
                 {
                     string y = yy[g];
-                    if (y.Equals(e.Result.Text.ToString()))
+                    if (y.Equals(e.Result.Text))
                     {
                         txtbox.Text = y;
                         if (txtbox.Text.Equals(lblone.Text))
@@ -290,8 +290,8 @@ namespace kinectVoice
         private void cmdchoose(String h, int cj)
         {
             List<string> sl = new List<string>();
-            int xm = ((int)(Cursor.Position.X));
-            int ym = ((int)(Cursor.Position.Y));
+            int xm = Cursor.Position.X;
+            int ym = Cursor.Position.Y;
             if (cj == 0)
             {
                 sl = rc.getsysmenu();
@@ -531,8 +531,8 @@ namespace kinectVoice
                 ky.Remove(lblcom.Text);
                 lblcom.Text = "";
                 a = 0;
-                int xm = ((int)(Cursor.Position.X));
-                int ym = (int)(Cursor.Position.Y - 60);
+                int xm = Cursor.Position.X;
+                int ym = Cursor.Position.Y - 60;
                 Cursor.Position = new System.Drawing.Point(xm, ym);
             }
         }
@@ -550,8 +550,8 @@ namespace kinectVoice
                 a++;
                 lblcom.Text = ky[a];
             }
-            int ax = ((int)(Cursor.Position.X));
-            int ay = ((int)(Cursor.Position.Y));
+            int ax = Cursor.Position.X;
+            int ay = Cursor.Position.Y;
             Cursor.Position = new System.Drawing.Point(ax - 90, ay);
 
         }
@@ -576,8 +576,8 @@ namespace kinectVoice
             lble.Text = "";
             lblcom.Text = ky[a];
             resetui();
-            int ax = ((int)(Cursor.Position.X));
-            int ay = ((int)(Cursor.Position.Y));
+            int ax = Cursor.Position.X;
+            int ay = Cursor.Position.Y;
             Cursor.Position = new System.Drawing.Point(ax - 90, ay - 90);
             btnchoose.Enabled = true;
             btnset.Enabled = true;
