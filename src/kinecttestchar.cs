@@ -25,7 +25,7 @@ namespace kinectVoice
 		String[] yy=new string[]{};
 		List<string> gc=new List<string>();
 		
-		const System.Speech.AudioFormat.EncodingFormat AudioFormat = System.Speech.AudioFormat.EncodingFormat.Pcm;
+		const EncodingFormat AudioFormat = EncodingFormat.Pcm;
 		const int AudioSamplesPerSecond = 16000;
 		const int AudioBitsPerSample = 16;
 		const int AudioChannels = 1;
@@ -54,8 +54,8 @@ namespace kinectVoice
 			String[] gg=new String[]{lblone.Text,lbltwo.Text,lblthree.Text,lblfour.Text,lblfive.Text};
 			rc.writetxt(gg);
 			
-			KinectSensor kinect  = KinectSensor.KinectSensors[0];
-			kinect.Stop();
+			KinectSensor kinectSensor  = KinectSensor.KinectSensors[0];
+			kinectSensor.Stop();
 				
 			gc.Clear();
 			
@@ -135,9 +135,9 @@ namespace kinectVoice
 					}
 						
 
-					KinectSensor kinect  = KinectSensor.KinectSensors[0];
-					kinect.Start();
-					kinectaudiosource = kinect.AudioSource;
+					KinectSensor kinectSensor  = KinectSensor.KinectSensors[0];
+					kinectSensor.Start();
+					kinectaudiosource = kinectSensor.AudioSource;
 
 					KinectAudioSource audioSource = AudioSourceSetup();
 				
@@ -158,7 +158,7 @@ namespace kinectVoice
 				sre.RequestRecognizerUpdate();
 				sre.LoadGrammar(kk);
 				sre.SpeechRecognized += new EventHandler<SpeechRecognizedEventArgs>(sre_SpeechRecognized);
-				sre.SetInputToAudioStream(stream,new System.Speech.AudioFormat.SpeechAudioFormatInfo(System.Speech.AudioFormat.EncodingFormat.Pcm, AudioSamplesPerSecond, AudioBitsPerSample, AudioChannels, AudioAverageBytesPerSecond, AudioBlockAlign, null));
+				sre.SetInputToAudioStream(stream,new SpeechAudioFormatInfo(AudioFormat, AudioSamplesPerSecond, AudioBitsPerSample, AudioChannels, AudioAverageBytesPerSecond, AudioBlockAlign, null));
 				sre.RecognizeAsync(RecognizeMode.Multiple);
 
 			}catch(Exception){
@@ -279,8 +279,8 @@ namespace kinectVoice
 				
 				gc.Clear();
 
-				KinectSensor kinect  = KinectSensor.KinectSensors[0];
-				kinect.Stop();
+				KinectSensor kinectSensor  = KinectSensor.KinectSensors[0];
+				kinectSensor.Stop();
 			
 				this.Opacity=0;
 				this.ShowInTaskbar=false;
