@@ -85,20 +85,20 @@ namespace kinectVoice
             int confidentok = 0;
             int allpass = 0;
 
-            int ua = ku.soundangleupper();
-            int la = ku.soundanglelower();
-            double c = ku.soundangleconfidental();
+            int soundangleupper = ku.soundangleupper();
+            int soundanglelower = ku.soundanglelower();
+            double soundangleconfi = ku.soundangleconfidental();
             txtbox.Text = "voice scanning....";
 
-            if (e.Angle >= la)
+            if (e.Angle >= soundanglelower)
             {
-                if (e.Angle <= ua)
+                if (e.Angle <= soundangleupper)
                 {
                     angleok = 1;
                 }
             }
 
-            if (e.ConfidenceLevel > c)
+            if (e.ConfidenceLevel > soundangleconfi)
             {
                 confidentok = 1;
             }

@@ -78,20 +78,20 @@ namespace kinectVoice
 		
 		void audioSource_BeamAngleChanged(object sender, BeamAngleChangedEventArgs e)
 		{
-			int ck=0;
+			int beamok=0;
 		
 			string s = "偵測到Beam Angle :" + e.Angle.ToString();
 
 			if ((e.Angle >= -30) && (e.Angle <=30))
 			{
-				ck=1;
+				beamok=1;
 			}
 		}
 		void audioSource_SoundSourceAngleChanged(object sender, SoundSourceAngleChangedEventArgs e)
 		{
-			int c1=0;
-			int c2=0;
-			int totalc=0;
+			int angleok=0;
+			int confidentok=0;
+			int allpass=0;
 			
 			int soundangleupper=ku.soundangleupper();
 			int soundanglelower=ku.soundanglelower();
@@ -100,15 +100,15 @@ namespace kinectVoice
 			lblguess.Text="voice scanning....";
 			if ((e.Angle >= soundanglelower) && (e.Angle <= soundangleupper))
 			{
-				c1=1;
+				angleok=1;
 			}
 			if (e.ConfidenceLevel > soundangleconfi)
 			{
-				c2=1;
+				confidentok=1;
 			}
 			
-			totalc=c1+c2;
-			if (totalc==2)
+			allpass=angleok+confidentok;
+			if (allpass==2)
 			{
 				gp=1;
 				lblguess.Text="voice recognizing.....";
