@@ -175,9 +175,9 @@ namespace kinectVoice
         {
             if (al == 1)
             {
-                int st = int.Parse(t.readinternetkey());
-                int tt = int.Parse(t.readstoptypekey());
-                int au = int.Parse(t.readautoscr());
+                int internetkey = int.Parse(t.readinternetkey());
+                int stoptypekey = int.Parse(t.readstoptypekey());
+                int autoscr = int.Parse(t.readautoscr());
                 List<string> sd = new List<string>();
                 lbla.Text = "";
                 lblb.Text = "";
@@ -185,7 +185,7 @@ namespace kinectVoice
                 lbld.Text = "";
                 lble.Text = "";
 
-                if (au > 0)
+                if (autoscr > 0)
                 {
                     btncr.Enabled = false;
                     btnchoose.Enabled = false;
@@ -202,7 +202,7 @@ namespace kinectVoice
                     catch (Exception) { }
                     gj = 3;
                 }
-                else if (st > 0)
+                else if (internetkey > 0)
                 {
                     btncr.Enabled = false;
                     btnchoose.Enabled = false;
@@ -217,7 +217,7 @@ namespace kinectVoice
                     catch (Exception) { }
                     gj = 2;
                 }
-                else if (tt == 0)
+                else if (stoptypekey == 0)
                 {
                     tmclick.Stop();
                     try
@@ -234,7 +234,7 @@ namespace kinectVoice
                     btnset.Enabled = true;
                     gj = 0;
                 }
-                else if (tt > 0)
+                else if (stoptypekey > 0)
                 {
                     btncr.Enabled = false;
                     btnchoose.Enabled = false;
