@@ -21,10 +21,10 @@ namespace kinectVoice
         recongchar rc = new recongchar();
         kinectsetting ku = new kinectsetting();
         string[] yy = { };
-        int gp = 0;
-        int gy = 0;
-        int gg = 0;
-        int gj = 0;
+        int voiceok = 0;
+        int dragging = 0;
+        int othermenu = 0;
+        int menu = 0;
         Winregedit t = new Winregedit();
         CtrlMouse mu = new CtrlMouse();
         List<string> ky = new List<string>();
@@ -108,7 +108,7 @@ namespace kinectVoice
             //all test passed
 
             if (allpass==2){
-                gp = 1;
+                voiceok = 1;
                 txtbox.Text = "voice recognizing.....";
             }
         }
@@ -269,7 +269,7 @@ namespace kinectVoice
                 {
 
                 }
-                gj = 2;
+                menu = 2;
             }
             else if (stoptypekey == 0)
             {
@@ -289,7 +289,7 @@ namespace kinectVoice
                 btncr.Enabled = true;
                 btnchoose.Enabled = true;
                 btnset.Enabled = true;
-                gj = 0;
+                menu = 0;
             }
             else
             {
@@ -309,7 +309,7 @@ namespace kinectVoice
                 {
 
                 }
-                gj = 1;
+                menu = 1;
             }
             for (int i = 0; i < yy.Length; i++)
             {
@@ -322,43 +322,43 @@ namespace kinectVoice
                     if (txtbox.Text.Equals(lblone.Text))
                     {
 
-                        cmdchoose(lbla.Text, gj);
+                        cmdchoose(lbla.Text, menu);
 
                     }
                     if (txtbox.Text.Equals(lbltwo.Text))
                     {
-                        cmdchoose(lblb.Text, gj);
+                        cmdchoose(lblb.Text, menu);
                     }
                     if (txtbox.Text.Equals(lblthree.Text))
                     {
-                        cmdchoose(lblc.Text, gj);
+                        cmdchoose(lblc.Text, menu);
                     }
                     if (txtbox.Text.Equals(lblfour.Text))
                     {
-                        cmdchoose(lbld.Text, gj);
+                        cmdchoose(lbld.Text, menu);
                     }
 
                     if (txtbox.Text.Equals(lblfive.Text))
                     {
-                        cmdchoose(lble.Text, gj);
+                        cmdchoose(lble.Text, menu);
                     }
 
                 }
             }
         }
 
-        private void cmdchoose(string a, int gj)
+        private void cmdchoose(string a, int menu)
         {
             List<string> acb = new List<string>();
             int x = Cursor.Position.X;
             int y = Cursor.Position.Y;
-            if (gj == 0)
+            if (menu == 0)
             {
                 acb = rc.getsysmenu();
-                if (gg == 1)
+                if (othermenu == 1)
                 {
                     lblmd.Visible = false;
-                    gg = 0;
+                    othermenu = 0;
                 }
 
 
@@ -388,10 +388,10 @@ namespace kinectVoice
                 }
                 if (a.Equals(acb[5]))
                 {
-                    if (gy == 0)
+                    if (dragging == 0)
                     {
                         mu.pDragleftMouseClick(x, y);
-                        gy = 1;
+                        dragging = 1;
                         lblmd.Text = "mouse dragging";
                         lblmd.Visible = true;
                     }
@@ -402,22 +402,22 @@ namespace kinectVoice
                         Cursor.Show();
                         this.Cursor = Cursors.WaitCursor;
                         this.Cursor = Cursors.Default;
-                        gy = 0;
+                        dragging = 0;
                         lblmd.Visible = false;
                     }
                 }
             }
-            else if (gj == 1)
+            else if (menu == 1)
             {
                 acb = rc.gettpmenu();
-                if (gy == 1)
+                if (dragging == 1)
                 {
                     mu.DropleftMouseClick(x, y);
                     Cursor.Hide();
                     Cursor.Show();
                     this.Cursor = Cursors.WaitCursor;
                     this.Cursor = Cursors.Default;
-                    gy = 0;
+                    dragging = 0;
                     lblmd.Visible = false;
                 }
                 lblmd.Visible = false;
@@ -440,19 +440,19 @@ namespace kinectVoice
                     lblmd.Text = "type character";
                     lblmd.Visible = true;
                 }
-                gg = 1;
+                othermenu = 1;
             }
             else
             {
                 acb = rc.getinmenu();
-                if (gy == 1)
+                if (dragging == 1)
                 {
                     mu.DropleftMouseClick(x, y);
                     Cursor.Hide();
                     Cursor.Show();
                     this.Cursor = Cursors.WaitCursor;
                     this.Cursor = Cursors.Default;
-                    gy = 0;
+                    dragging = 0;
                     lblmd.Visible = false;
                 }
                 lblmd.Visible = false;
@@ -471,7 +471,7 @@ namespace kinectVoice
                 {
                     SendKeys.Send("{PGUP}");
                 }
-                gg = 1;
+                othermenu = 1;
             }
 
 

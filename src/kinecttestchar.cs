@@ -32,7 +32,7 @@ namespace kinectVoice
 		const int AudioAverageBytesPerSecond = 32000;
 		const int AudioBlockAlign = 2;
 		
-		int gp=0;
+		int voiceok=0;
 		int ik=0;
 		int jm=0;
 		
@@ -110,7 +110,7 @@ namespace kinectVoice
 			allpass=angleok+confidentok;
 			if (allpass==2)
 			{
-				gp=1;
+				voiceok=1;
 				lblguess.Text="voice recognizing.....";
 				
 			}

@@ -39,12 +39,12 @@ namespace kinectVoice
         int btnid = 3;
         int a = 0;
         int b;
-        int al = 0;
-        int gj = 0;
-        int gy = 0;
-        int gg = 0;
+        int levelok = 0;
+        int menu = 0;
+        int dragging = 0;
+        int othermenu = 0;
         int lfclick = 0;
-        int gf = 0;
+        int clicksecs = 0;
         private void Form1_Load(object sender, EventArgs e)
         {
             lblap.Text = "";
@@ -125,7 +125,7 @@ namespace kinectVoice
             {
                 if (sm <= mm)
                 {
-                    al = 1;
+                    levelok = 1;
                     if (sm > 70)
                     {
                         pbar.Value = 70;
@@ -137,7 +137,7 @@ namespace kinectVoice
                 }
                 else
                 {
-                    al = 0;
+                    levelok = 0;
                 }
                 lblap.Text = "";
                 lblap.Text = sm.ToString();
@@ -173,7 +173,7 @@ namespace kinectVoice
         }
         void sre_SpeechRecognized(object sender, SpeechRecognizedEventArgs e)
         {
-            if (al == 1)
+            if (levelok == 1)
             {
                 int internetkey = int.Parse(t.readinternetkey());
                 int stoptypekey = int.Parse(t.readstoptypekey());
@@ -200,7 +200,7 @@ namespace kinectVoice
                         lbld.Text = sd[3];
                     }
                     catch (Exception) { }
-                    gj = 3;
+                    menu = 3;
                 }
                 else if (internetkey > 0)
                 {
@@ -215,7 +215,7 @@ namespace kinectVoice
                         lblc.Text = sd[2];
                     }
                     catch (Exception) { }
-                    gj = 2;
+                    menu = 2;
                 }
                 else if (stoptypekey == 0)
                 {
@@ -232,7 +232,7 @@ namespace kinectVoice
                     btncr.Enabled = true;
                     btnchoose.Enabled = true;
                     btnset.Enabled = true;
-                    gj = 0;
+                    menu = 0;
                 }
                 else if (stoptypekey > 0)
                 {
@@ -248,7 +248,7 @@ namespace kinectVoice
                         lbld.Text = sd[3];
                     }
                     catch (Exception) { }
-                    gj = 1;
+                    menu = 1;
                 }
                 for (int g = 0; g < yy.Length; g++)
                 {
@@ -258,27 +258,27 @@ namespace kinectVoice
                         txtbox.Text = y;
                         if (txtbox.Text.Equals(lblone.Text))
                         {
-                            cmdchoose(lbla.Text, gj);
+                            cmdchoose(lbla.Text, menu);
                         }
                         if (txtbox.Text.Equals(lbltwo.Text))
                         {
-                            cmdchoose(lblb.Text, gj);
+                            cmdchoose(lblb.Text, menu);
                         }
                         if (txtbox.Text.Equals(lblthree.Text))
                         {
-                            cmdchoose(lblc.Text, gj);
+                            cmdchoose(lblc.Text, menu);
                         }
                         if (txtbox.Text.Equals(lblfour.Text))
                         {
-                            cmdchoose(lbld.Text, gj);
+                            cmdchoose(lbld.Text, menu);
                         }
                         if (txtbox.Text.Equals(lblfive.Text))
                         {
-                            cmdchoose(lble.Text, gj);
+                            cmdchoose(lble.Text, menu);
                         }
                     }
                 }
-                al = 0;
+                levelok = 0;
                 pbar.Value = 0;
             }
             else
@@ -287,18 +287,18 @@ namespace kinectVoice
             }
             t.createdemomovie("1");
         }
-        private void cmdchoose(String h, int cj)
+        private void cmdchoose(String h, int menu)
         {
             List<string> sl = new List<string>();
             int xm = Cursor.Position.X;
             int ym = Cursor.Position.Y;
-            if (cj == 0)
+            if (menu == 0)
             {
                 sl = rc.getsysmenu();
-                if (gg == 1)
+                if (othermenu == 1)
                 {
                     lblmd.Visible = false;
-                    gg = 0;
+                    othermenu = 0;
                 }
                 if (h.Equals(sl[0]))
                 {
@@ -325,10 +325,10 @@ namespace kinectVoice
                 if (h.Equals(sl[5]))
                 {
 
-                    if (gy == 0)
+                    if (dragging == 0)
                     {
                         mu.pDragleftMouseClick(xm, ym);
-                        gy = 1;
+                        dragging = 1;
                         lblmd.Text = "mouse dragging";
                         lblmd.Visible = true;
                     }
@@ -339,7 +339,7 @@ namespace kinectVoice
                         Cursor.Show();
                         this.Cursor = Cursors.WaitCursor;
                         this.Cursor = Cursors.Default;
-                        gy = 0;
+                        dragging = 0;
                         lblmd.Visible = false;
                     }                
                 
@@ -347,17 +347,17 @@ namespace kinectVoice
 
 
             }
-            else if (cj == 1)
+            else if (menu == 1)
             {
                 sl = rc.gettpmenu();
-                if (gy == 1)
+                if (dragging == 1)
                 {
                     mu.DropleftMouseClick(xm, ym);
                     Cursor.Hide();
                     Cursor.Show();
                     this.Cursor = Cursors.WaitCursor;
                     this.Cursor = Cursors.Default;
-                    gy = 0;
+                    dragging = 0;
                     lblmd.Visible = false;
                 }
                 lblmd.Visible = false;
@@ -379,19 +379,19 @@ namespace kinectVoice
                     lblmd.Text = "type character";
                     lblmd.Visible = true;
                 }
-                gg = 1;
+                othermenu = 1;
             }
-            else if (cj == 2)
+            else if (menu == 2)
             {
                 sl = rc.getinmenu();
-                if (gy == 1)
+                if (dragging == 1)
                 {
                     mu.DropleftMouseClick(xm, ym);
                     Cursor.Hide();
                     Cursor.Show();
                     this.Cursor = Cursors.WaitCursor;
                     this.Cursor = Cursors.Default;
-                    gy = 0;
+                    dragging = 0;
                     lblmd.Visible = false;
                 }
                 lblmd.Visible = false;
@@ -407,19 +407,19 @@ namespace kinectVoice
                 {
                     SendKeys.Send("{PGUP}");
                 }
-                gg = 1;
+                othermenu = 1;
             }
             else
             {
                 sl = rc.getautoscr();
-                if (gy == 1)
+                if (dragging == 1)
                 {
                     mu.DropleftMouseClick(xm, ym);
                     Cursor.Hide();
                     Cursor.Show();
                     this.Cursor = Cursors.WaitCursor;
                     this.Cursor = Cursors.Default;
-                    gy = 0;
+                    dragging = 0;
                     lblmd.Visible = false;
                 }
                 lblmd.Visible = false;
@@ -436,7 +436,7 @@ namespace kinectVoice
                         tmclick.Interval = 1000;
                         tmclick.Enabled = true;
                         tmclick.Start();
-                        lblap.Text = gf.ToString();
+                        lblap.Text = clicksecs.ToString();
                     }
                     else if (lfclick == 2)
                     {
@@ -455,11 +455,11 @@ namespace kinectVoice
                 }
                 if (h.Equals(sl[3]))
                 {
-                    if (gy == 0)
+                    if (dragging == 0)
                     {
                         t.createclickautoscr();
                         mu.pDragleftMouseClick(xm, ym);
-                        gy = 1;
+                        dragging = 1;
                         lblmd.Text = "鼠标按住拖行";
                         lblmd.Visible = true;
                     }
@@ -470,7 +470,7 @@ namespace kinectVoice
                         Cursor.Show();
                         this.Cursor = Cursors.WaitCursor;
                         this.Cursor = Cursors.Default;
-                        gy = 0;
+                        dragging = 0;
                         lblmd.Visible = false;
                     }
 
@@ -623,16 +623,16 @@ namespace kinectVoice
         private void tmclick_Tick(object sender, EventArgs e)
         {
             lblcom.Text = "30秒內,鼠标左击兩次為双击";
-            if (gf >= 30)
+            if (clicksecs >= 30)
             {
-                gf = 0;
+                clicksecs = 0;
                 lfclick = 0;
-                lblap.Text = gf.ToString();
+                lblap.Text = clicksecs.ToString();
             }
             else
             {
-                gf++;
-                lblap.Text = gf.ToString();
+                clicksecs++;
+                lblap.Text = clicksecs.ToString();
             }
         }
 
