@@ -20,15 +20,15 @@ namespace kinectVoice
         Choices clist = new Choices();
         recongchar rc = new recongchar();
         kinectsetting ku = new kinectsetting();
-        string[] yy = { };
+        string[] chars = { };
         int voiceok = 0;
         int dragging = 0;
         int othermenu = 0;
         int menu = 0;
         Winregedit t = new Winregedit();
         CtrlMouse mu = new CtrlMouse();
-        List<string> ky = new List<string>();
-        List<string> gu = new List<string>();
+        List<string> freecmds = new List<string>();
+        List<string> givencmds = new List<string>();
         int btnid = 3;
         string[] py = { };
         public kinect()
@@ -132,12 +132,12 @@ namespace kinectVoice
                     audioSource.BeamAngleChanged += new EventHandler<BeamAngleChangedEventArgs>(audioSource_BeamAngleChanged);
                     audioSource.SoundSourceAngleChanged += new EventHandler<SoundSourceAngleChangedEventArgs>(audioSource_SoundSourceAngleChanged);
                     var kinectAudioStream = audioSource.Start();
-                    yy = rc.getchar();
+                    chars = rc.getchar();
 
                     clist.Add(rc.getchar());
-                    ky = rc.getsysmenu();
+                    freecmds = rc.getsysmenu();
                     py = rc.ReadTmpFile();
-                    gu = py.ToList();
+                    givencmds = py.ToList();
                     a = 0; b = 0;
                     lblmd.Visible = false;
                     lbla.Text = ""; lblb.Text = ""; lblc.Text = ""; lbld.Text = ""; lble.Text = "";
@@ -146,11 +146,11 @@ namespace kinectVoice
 
                     try
                     {
-                        lblone.Text = yy[0];
-                        lbltwo.Text = yy[1];
-                        lblthree.Text = yy[2];
-                        lblfour.Text = yy[3];
-                        lblfive.Text = yy[4];
+                        lblone.Text = chars[0];
+                        lbltwo.Text = chars[1];
+                        lblthree.Text = chars[2];
+                        lblfour.Text = chars[3];
+                        lblfive.Text = chars[4];
                     }
                     catch (Exception)
                     {
@@ -169,7 +169,7 @@ namespace kinectVoice
                     {
 
                     }
-                    if (yy.Length == py.Length)
+                    if (chars.Length == py.Length)
                     {
                         lblnum.Text = "";
                         lblcom.Text = "";
@@ -180,7 +180,7 @@ namespace kinectVoice
                     else
                     {
                         resetui();
-                        lblcom.Text = ky[a];
+                        lblcom.Text = freecmds[a];
                     }
 
                     Grammar gr = new Grammar(new GrammarBuilder(clist));
@@ -276,11 +276,11 @@ namespace kinectVoice
 
                 try
                 {
-                    lbla.Text = gu[0];
-                    lblb.Text = gu[1];
-                    lblc.Text = gu[2];
-                    lbld.Text = gu[3];
-                    lble.Text = gu[4];
+                    lbla.Text = givencmds[0];
+                    lblb.Text = givencmds[1];
+                    lblc.Text = givencmds[2];
+                    lbld.Text = givencmds[3];
+                    lble.Text = givencmds[4];
                 }
                 catch (Exception)
                 {
@@ -311,9 +311,9 @@ namespace kinectVoice
                 }
                 menu = 1;
             }
-            for (int i = 0; i < yy.Length; i++)
+            for (int i = 0; i < chars.Length; i++)
             {
-                string ux = yy[i];
+                string ux = chars[i];
 
 
                 if (ux.Equals(e.Result.Text))
@@ -483,7 +483,7 @@ namespace kinectVoice
             if (lblcom.Text.Length > 0)
             {
 
-                gu.Clear();
+                givencmds.Clear();
                 if (lbla.Text.Length == 0)
                 {
                     lbla.Text = lblcom.Text;
@@ -516,27 +516,27 @@ namespace kinectVoice
 
                 if (lbla.Text.Length > 0)
                 {
-                    gu.Add(lbla.Text);
+                    givencmds.Add(lbla.Text);
                 }
                 if (lblb.Text.Length > 0)
                 {
-                    gu.Add(lblb.Text);
+                    givencmds.Add(lblb.Text);
                 }
                 if (lblc.Text.Length > 0)
                 {
-                    gu.Add(lblc.Text);
+                    givencmds.Add(lblc.Text);
                 }
                 if (lbld.Text.Length > 0)
                 {
-                    gu.Add(lbld.Text);
+                    givencmds.Add(lbld.Text);
                 }
                 if (lble.Text.Length > 0)
                 {
-                    gu.Add(lble.Text);
+                    givencmds.Add(lble.Text);
                 }
 
                 resetui();
-                ky.Remove(lblcom.Text);
+                freecmds.Remove(lblcom.Text);
                 lblcom.Text = "";
                 a = 0;
                 int x = Cursor.Position.X;
@@ -549,19 +549,19 @@ namespace kinectVoice
 
         private void btnchoose_MouseHover(object sender, EventArgs e)
         {
-            if (ky.Count == 0) return;
-            b = ky.Count - 1;
+            if (freecmds.Count == 0) return;
+            b = freecmds.Count - 1;
             resetui();
             if (b == a)
             {
                 a = 0;
-                lblcom.Text = ky[a];
+                lblcom.Text = freecmds[a];
 
             }
             else
             {
                 a++;
-                lblcom.Text = ky[a];
+                lblcom.Text = freecmds[a];
 
             }
             int x = Cursor.Position.X;
@@ -590,13 +590,13 @@ namespace kinectVoice
 
         private void btncr_MouseHover(object sender, EventArgs e)
         {
-            gu.Clear();
+            givencmds.Clear();
             rc.DeleteVCFile();
-            ky.Clear();
-            ky = rc.getsysmenu();
+            freecmds.Clear();
+            freecmds = rc.getsysmenu();
             a = 0;
             lbla.Text = ""; lblb.Text = ""; lblc.Text = ""; lbld.Text = ""; lble.Text = "";
-            lblcom.Text = ky[a];
+            lblcom.Text = freecmds[a];
             resetui();
             int x = Cursor.Position.X;
             int y = Cursor.Position.Y;
@@ -607,7 +607,7 @@ namespace kinectVoice
 
         private void btnconf_MouseHover(object sender, EventArgs e)
         {
-            gu.Clear();
+            givencmds.Clear();
             rc.DeleteTwoFile();
             lbla.Text = ""; lblb.Text = ""; lblc.Text = ""; lbld.Text = ""; lble.Text = "";
             lblone.Text = ""; lbltwo.Text = ""; lblthree.Text = ""; lblfour.Text = ""; lblfive.Text = "";

@@ -22,8 +22,8 @@ namespace kinectVoice
 		recongchar rc=new recongchar();
 		kinectsetting ku=new kinectsetting();
 		
-		String[] yy=new string[]{};
-		List<string> gc=new List<string>();
+		String[] letters=new string[]{};
+		List<string> takenchars=new List<string>();
 		
 		const EncodingFormat AudioFormat = EncodingFormat.Pcm;
 		const int AudioSamplesPerSecond = 16000;
@@ -33,12 +33,12 @@ namespace kinectVoice
 		const int AudioBlockAlign = 2;
 		
 		int voiceok=0;
-		int ik=0;
-		int jm=0;
+		int okcount=0;
+		int failcount=0;
 		
 		
 		CtrlChar cy=new CtrlChar();
-		int sv=0;
+		int trainedcount=0;
 		
 		
 		public kinecttestchar()
@@ -51,13 +51,13 @@ namespace kinectVoice
 		}
 		void btnabort_MouseHover(object sender,EventArgs e)
 		{
-			String[] gg=new String[]{lblone.Text,lbltwo.Text,lblthree.Text,lblfour.Text,lblfive.Text};
-			rc.writetxt(gg);
+			String[] chars=new String[]{lblone.Text,lbltwo.Text,lblthree.Text,lblfour.Text,lblfive.Text};
+			rc.writetxt(chars);
 			
 			KinectSensor kinectSensor  = KinectSensor.KinectSensors[0];
 			kinectSensor.Stop();
 				
-			gc.Clear();
+			takenchars.Clear();
 			
 			this.Opacity=0;
 			this.ShowInTaskbar=false;
@@ -148,8 +148,8 @@ namespace kinectVoice
 			
 			Stream stream = audioSource.Start();
 				
-					yy=ku.getenglish();
-					clist.Add(yy);
+					letters=ku.getenglish();
+					clist.Add(letters);
 
 			txtbox.Text=cy.getchar(txtbox.Text,0);
 
@@ -174,12 +174,12 @@ namespace kinectVoice
 			
 			String se="";
 			String ne="";
-			if (gc.Contains(le)==true){
+			if (takenchars.Contains(le)==true){
 			se=cy.getchar(le,0);
 
 			ne=se;
 
-				if ((sv==1)){
+				if ((trainedcount==1)){
 
 				if (se.Equals(lbltwo.Text)){
 				
@@ -199,7 +199,7 @@ namespace kinectVoice
 				
 				ne=se;
 
-				}else if ((sv==2)){
+				}else if ((trainedcount==2)){
 
 				if (se.Equals(lblthree.Text)){
 				
@@ -213,7 +213,7 @@ namespace kinectVoice
 				}
 				
 				ne=se;
-				}else if ((sv==3)){
+				}else if ((trainedcount==3)){
 
 				if (se.Equals(lblfour.Text)){
 				
@@ -242,42 +242,42 @@ namespace kinectVoice
 			
 				lblguess.Text="OK..";
 				try{
-				ik=int.Parse(lbltime.Text);
-				ik=ik+1;
-				lbltime.Text=ik.ToString();
+				okcount=int.Parse(lbltime.Text);
+				okcount=okcount+1;
+				lbltime.Text=okcount.ToString();
 				}catch(Exception){
 				}
 				
 				
-				if (ik>=5){
+				if (okcount>=5){
 				
 				lblfail.Text="0";
 				lbltime.Text="0";
-				this.gc.Add(g);
+				this.takenchars.Add(g);
 				
 				txtbox.Text=dupword(g);
 				
 								
-				sv=sv+1;
-				if (sv==1){
+				trainedcount=trainedcount+1;
+				if (trainedcount==1){
 				
 				lblone.Text=g;
 				
 		
 		btnabort.Enabled=true;
-				}else if (sv==2){
+				}else if (trainedcount==2){
 				lbltwo.Text=g;
-				}else if (sv==3){
+				}else if (trainedcount==3){
 				lblthree.Text=g;
-				}else if (sv==4){
+				}else if (trainedcount==4){
 				lblfour.Text=g;
-				}else if (sv==5){
+				}else if (trainedcount==5){
 				lblfive.Text=g;
 				
-				String[] gg=new String[]{lblone.Text,lbltwo.Text,lblthree.Text,lblfour.Text,lblfive.Text};
-				rc.writetxt(gg);
+				String[] chars=new String[]{lblone.Text,lbltwo.Text,lblthree.Text,lblfour.Text,lblfive.Text};
+				rc.writetxt(chars);
 				
-				gc.Clear();
+				takenchars.Clear();
 
 				KinectSensor kinectSensor  = KinectSensor.KinectSensors[0];
 				kinectSensor.Stop();
@@ -299,13 +299,13 @@ namespace kinectVoice
 			
 			
 			try{
-				jm=int.Parse(lblfail.Text);
-				jm=jm+1;
-				lblfail.Text=jm.ToString();
+				failcount=int.Parse(lblfail.Text);
+				failcount=failcount+1;
+				lblfail.Text=failcount.ToString();
 				}catch(Exception){
 				}
 			
-			if (jm>=5){
+			if (failcount>=5){
 			
 			
 				lblfail.Text="0";

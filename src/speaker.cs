@@ -31,10 +31,10 @@ namespace kinectVoice
         Choices clist = new Choices();
         string[] py = new string[0];
         recongchar rc = new recongchar();
-        string[] yy = new string[0];
+        string[] chars = new string[0];
         CtrlMouse mu = new CtrlMouse();
-        List<string> ky = new List<string>();
-        List<string> gu = new List<string>();
+        List<string> freecmds = new List<string>();
+        List<string> givencmds = new List<string>();
         Winregedit t = new Winregedit();
         int btnid = 3;
         int a = 0;
@@ -50,11 +50,11 @@ namespace kinectVoice
             lblap.Text = "";
             lblmd.Visible = false;
             txtbox.Text = "voice scanning....";
-            yy = rc.getchar();
-            ky = rc.getsysmenu();
+            chars = rc.getchar();
+            freecmds = rc.getsysmenu();
             py = rc.ReadTmpFile();
             a = 0;
-            gu = py.ToList();
+            givencmds = py.ToList();
             lbla.Text = "";
             lblb.Text = "";
             lblc.Text = "";
@@ -67,11 +67,11 @@ namespace kinectVoice
             lblfive.Text = "";
             try
             {
-                lblone.Text = yy[0];
-                lbltwo.Text = yy[1];
-                lblthree.Text = yy[2];
-                lblfour.Text = yy[3];
-                lblfive.Text = yy[4];
+                lblone.Text = chars[0];
+                lbltwo.Text = chars[1];
+                lblthree.Text = chars[2];
+                lblfour.Text = chars[3];
+                lblfive.Text = chars[4];
             }
             catch (Exception)
             {   }
@@ -86,7 +86,7 @@ namespace kinectVoice
             }
             catch (Exception) { }
             pbar.Maximum = 70;
-            if (yy.Length == py.Length)
+            if (chars.Length == py.Length)
             {
                 lblnum.Text = "";
                 lblcom.Text = "";
@@ -95,7 +95,7 @@ namespace kinectVoice
             }
             else {
                 resetui();
-                lblcom.Text = ky[a];
+                lblcom.Text = freecmds[a];
             }
             clist.Add(rc.getchar());
             Grammar gl = new Grammar(new GrammarBuilder(clist));
@@ -222,11 +222,11 @@ namespace kinectVoice
                     tmclick.Stop();
                     try
                     {
-                        lbla.Text = gu[0];
-                        lblb.Text = gu[1];
-                        lblc.Text = gu[2];
-                        lbld.Text = gu[3];
-                        lble.Text = gu[4];
+                        lbla.Text = givencmds[0];
+                        lblb.Text = givencmds[1];
+                        lblc.Text = givencmds[2];
+                        lbld.Text = givencmds[3];
+                        lble.Text = givencmds[4];
                     }
                     catch (Exception) { }
                     btncr.Enabled = true;
@@ -250,9 +250,9 @@ namespace kinectVoice
                     catch (Exception) { }
                     menu = 1;
                 }
-                for (int g = 0; g < yy.Length; g++)
+                for (int g = 0; g < chars.Length; g++)
                 {
-                    string y = yy[g];
+                    string y = chars[g];
                     if (y.Equals(e.Result.Text))
                     {
                         txtbox.Text = y;
@@ -481,7 +481,7 @@ namespace kinectVoice
         {
             if (lblcom.Text.Length > 0)
             {
-                gu.Clear();
+                givencmds.Clear();
                 if (lbla.Text.Length == 0)
                 {
                     lbla.Text = lblcom.Text;
@@ -509,26 +509,26 @@ namespace kinectVoice
                 }
                 if (lbla.Text.Length > 0)
                 {
-                    gu.Add(lbla.Text);
+                    givencmds.Add(lbla.Text);
                 }
                 if (lblb.Text.Length > 0)
                 {
-                    gu.Add(lblb.Text);
+                    givencmds.Add(lblb.Text);
                 }
                 if (lblc.Text.Length > 0)
                 {
-                    gu.Add(lblc.Text);
+                    givencmds.Add(lblc.Text);
                 }
                 if (lbld.Text.Length > 0)
                 {
-                    gu.Add(lbld.Text);
+                    givencmds.Add(lbld.Text);
                 }
                 if (lble.Text.Length > 0)
                 {
-                    gu.Add(lble.Text);
+                    givencmds.Add(lble.Text);
                 }
                 resetui();
-                ky.Remove(lblcom.Text);
+                freecmds.Remove(lblcom.Text);
                 lblcom.Text = "";
                 a = 0;
                 int xm = Cursor.Position.X;
@@ -538,17 +538,17 @@ namespace kinectVoice
         }
         private void btnchoose_MouseHover(object sender, EventArgs e)
         {
-            b = ky.Count - 1;
+            b = freecmds.Count - 1;
             resetui();
             if (b == a)
             {
                 a = 0;
-                lblcom.Text = ky[a];
+                lblcom.Text = freecmds[a];
             }
             else
             {
                 a++;
-                lblcom.Text = ky[a];
+                lblcom.Text = freecmds[a];
             }
             int ax = Cursor.Position.X;
             int ay = Cursor.Position.Y;
@@ -564,17 +564,17 @@ namespace kinectVoice
         }
         private void btncr_MouseHover(object sender, EventArgs e)
         {
-            gu.Clear();
+            givencmds.Clear();
             rc.DeleteVCFile();
-            ky.Clear();
-            ky = rc.getsysmenu();
+            freecmds.Clear();
+            freecmds = rc.getsysmenu();
             a = 0;
             lbla.Text = "";
             lblb.Text = "";
             lblc.Text = "";
             lbld.Text = "";
             lble.Text = "";
-            lblcom.Text = ky[a];
+            lblcom.Text = freecmds[a];
             resetui();
             int ax = Cursor.Position.X;
             int ay = Cursor.Position.Y;
@@ -588,7 +588,7 @@ namespace kinectVoice
             // Mono raises MouseHover again on the recreated button that the pointer still rests on once ShowInTaskbar = false hid this form
             if (!this.ShowInTaskbar) return;
 
-            gu.Clear();
+            givencmds.Clear();
             rc.DeleteTwoFile();
             lbla.Text = "";
             lblb.Text = "";
